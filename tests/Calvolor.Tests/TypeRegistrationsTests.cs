@@ -1,0 +1,32 @@
+using System.Reflection;
+using Com.Lannevik.Calvolor;
+using Xunit;
+
+namespace Calvolor.Tests {
+
+	// The runtime calls the binding's internal Java.Interop.TypeRegistrations at start, as these do.
+	public class TypeRegistrationsTests {
+
+		static readonly System.Type registrations = typeof (UartConfig).Assembly.GetType ("Java.Interop.TypeRegistrations", true);
+
+		[Fact]
+		public void RegisterPackagesRegistersTheEmptyMappings ()
+		{
+			registrations.GetMethod ("RegisterPackages").Invoke (null, null);
+		}
+
+		[Fact]
+		public void LookupResolvesAMappedTypeAndGivesNullOtherwise ()
+		{
+			var lookup = registrations.GetMethod ("Lookup", BindingFlags.NonPublic | BindingFlags.Static);
+			string [] mappings = {
+				"com/lannevik/calvolor/UartConfig:Com.Lannevik.Calvolor.UartConfig, Calvolor",
+				"com/lannevik/calvolor/Gone:Com.Lannevik.Calvolor.Gone, Calvolor",
+			};
+
+			Assert.Equal (typeof (UartConfig), lookup.Invoke (null, new object [] { mappings, "com/lannevik/calvolor/UartConfig" }));
+			Assert.Null (lookup.Invoke (null, new object [] { mappings, "com/lannevik/calvolor/Uart" }));
+			Assert.Null (lookup.Invoke (null, new object [] { mappings, "com/lannevik/calvolor/Gone" }));
+		}
+	}
+}
