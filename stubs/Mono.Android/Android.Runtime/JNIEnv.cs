@@ -97,7 +97,7 @@ namespace Android.Runtime {
 			((delegate* unmanaged<IntPtr, void>) Function (e, 17)) (e);
 			IntPtr type = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Function (e, 31)) (e, throwable);
 			IntPtr toString = GetMemberID (type, "toString", "()Ljava/lang/String;");
-			string text = GetString (CallObjectMethod (throwable, toString, null), JniHandleOwnership.TransferLocalRef);
+			string text = GetString (CallMethod<IntPtr> (36, throwable, toString, null), JniHandleOwnership.TransferLocalRef);
 			DeleteLocalRef (type);
 			DeleteLocalRef (throwable);
 			throw new Exception (text);
@@ -158,26 +158,11 @@ namespace Android.Runtime {
 			Check (e);
 		}
 
-		internal static IntPtr CallObjectMethod (IntPtr instance, IntPtr method, JniArgumentValue* args)
+		// Call<Type>MethodA, index 36 to 60, for a method whose result is of the type T.
+		internal static T CallMethod<T> (int index, IntPtr instance, IntPtr method, JniArgumentValue* args) where T : unmanaged
 		{
 			IntPtr e = Env;
-			IntPtr result = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JniArgumentValue*, IntPtr>) Function (e, 36)) (e, instance, method, args);
-			Check (e);
-			return result;
-		}
-
-		internal static bool CallBooleanMethod (IntPtr instance, IntPtr method, JniArgumentValue* args)
-		{
-			IntPtr e = Env;
-			byte result = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JniArgumentValue*, byte>) Function (e, 39)) (e, instance, method, args);
-			Check (e);
-			return result != 0;
-		}
-
-		internal static int CallIntMethod (IntPtr instance, IntPtr method, JniArgumentValue* args)
-		{
-			IntPtr e = Env;
-			int result = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JniArgumentValue*, int>) Function (e, 51)) (e, instance, method, args);
+			T result = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JniArgumentValue*, T>) Function (e, index)) (e, instance, method, args);
 			Check (e);
 			return result;
 		}

@@ -27,12 +27,12 @@ namespace Java.Interop {
 
 		public int InvokeVirtualInt32Method (string encodedMember, Java.Lang.Object self, JniArgumentValue* parameters)
 		{
-			return JNIEnv.CallIntMethod (self.Handle, members.GetMemberID (encodedMember), parameters);
+			return JNIEnv.CallMethod<int> (51, self.Handle, members.GetMemberID (encodedMember), parameters);
 		}
 
 		public bool InvokeVirtualBooleanMethod (string encodedMember, Java.Lang.Object self, JniArgumentValue* parameters)
 		{
-			return JNIEnv.CallBooleanMethod (self.Handle, members.GetMemberID (encodedMember), parameters);
+			return JNIEnv.CallMethod<byte> (39, self.Handle, members.GetMemberID (encodedMember), parameters) != 0;
 		}
 
 		public void InvokeVirtualVoidMethod (string encodedMember, Java.Lang.Object self, JniArgumentValue* parameters)
@@ -43,7 +43,7 @@ namespace Java.Interop {
 		// The result is a local reference, which the caller takes over.
 		public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, Java.Lang.Object self, JniArgumentValue* parameters)
 		{
-			return new JniObjectReference (JNIEnv.CallObjectMethod (self.Handle, members.GetMemberID (encodedMember), parameters));
+			return new JniObjectReference (JNIEnv.CallMethod<IntPtr> (36, self.Handle, members.GetMemberID (encodedMember), parameters));
 		}
 	}
 }
