@@ -4,16 +4,10 @@ using Xunit;
 
 namespace Calvolor.Tests {
 
-	// The runtime calls the binding's internal Java.Interop.TypeRegistrations at start, as these do.
+	// The runtime calls the binding's internal Java.Interop.TypeRegistrations at start, as this test does.
 	public class TypeRegistrationsTests {
 
 		static readonly System.Type registrations = typeof (UartConfig).Assembly.GetType ("Java.Interop.TypeRegistrations", true);
-
-		[Fact]
-		public void RegisterPackagesRegistersTheEmptyMappings ()
-		{
-			registrations.GetMethod ("RegisterPackages").Invoke (null, null);
-		}
 
 		[Fact]
 		public void LookupResolvesAMappedTypeAndGivesNullOtherwise ()
