@@ -10,6 +10,7 @@ import com.calvolor.j2xx.SerialDevice;
 public class CalvolorDriver {
 	private final Context context;
 	private final UartConfig config = new UartConfig();
+	/** Read once per call into a local, since another thread may close the driver meanwhile. */
 	private SerialDevice device;
 	private int readTimeout = 1000;
 	private int writeTimeout = 1000;
@@ -20,23 +21,25 @@ public class CalvolorDriver {
 
 	/** Finds and opens the adapter, and applies the current settings and timeouts to it. */
 	public boolean open() {
-		if (device == null) {
-			device = SerialDevice.open(context);
+		SerialDevice d = device;
+		if (d == null) {
+			d = device = SerialDevice.open(context);
 		}
-		if (device == null) {
+		if (d == null) {
 			return false;
 		}
 		apply();
-		device.setTimeouts(readTimeout, writeTimeout);
+		d.setTimeouts(readTimeout, writeTimeout);
 		return true;
 	}
 
 	/** Returns whether something was open to close. */
 	public boolean close() {
-		if (device == null) {
+		SerialDevice d = device;
+		if (d == null) {
 			return false;
 		}
-		device.close();
+		d.close();
 		device = null;
 		return true;
 	}
@@ -101,8 +104,9 @@ public class CalvolorDriver {
 	public void SetTimeouts(int readTimeout, int writeTimeout) {
 		this.readTimeout = readTimeout;
 		this.writeTimeout = writeTimeout;
-		if (device != null) {
-			device.setTimeouts(readTimeout, writeTimeout);
+		SerialDevice d = device;
+		if (d != null) {
+			d.setTimeouts(readTimeout, writeTimeout);
 		}
 	}
 
@@ -116,7 +120,8 @@ public class CalvolorDriver {
 
 	/** Waits at most the read timeout for bytes; returns how many it put in buf, -1 while not open. */
 	public int read(byte[] buf, int length) {
-		return device == null ? -1 : device.read(buf, length);
+		SerialDevice d = device;
+		return d == null ? -1 : d.read(buf, length);
 	}
 
 	public int write(byte[] buf) {
@@ -125,24 +130,28 @@ public class CalvolorDriver {
 
 	/** Returns how many bytes it sent, -1 while not open. */
 	public int write(byte[] buf, int length) {
-		return device == null ? -1 : device.write(buf, length);
+		SerialDevice d = device;
+		return d == null ? -1 : d.write(buf, length);
 	}
 
 	/** Drops what waits on either side. */
 	public void purgeRX_TX() {
-		if (device != null) {
-			device.purge();
+		SerialDevice d = device;
+		if (d != null) {
+			d.purge();
 		}
 	}
 
 	/** The open device's ID, -1 while not open. */
 	public int Get_ID() {
-		return device == null ? -1 : device.getId();
+		SerialDevice d = device;
+		return d == null ? -1 : d.getId();
 	}
 
 	/** The open device's type code, -1 while not open. */
 	public int Get_Type() {
-		return device == null ? -1 : device.getType();
+		SerialDevice d = device;
+		return d == null ? -1 : d.getType();
 	}
 
 	/** Checks the settings against UartConfig's constants, then keeps them and applies them to an open device. */
@@ -163,8 +172,9 @@ public class CalvolorDriver {
 	}
 
 	private void apply() {
-		if (device != null) {
-			device.setLine(config.baudrate, config.dataBits, config.stopBits, config.parity, config.dtrOn, config.rtsOn);
+		SerialDevice d = device;
+		if (d != null) {
+			d.setLine(config.baudrate, config.dataBits, config.stopBits, config.parity, config.dtrOn, config.rtsOn);
 		}
 	}
 }
