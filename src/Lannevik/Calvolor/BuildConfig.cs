@@ -6,27 +6,27 @@ namespace Com.Lannevik.Calvolor {
 	public sealed class BuildConfig : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lannevik.calvolor']/class[@name='BuildConfig']/field[@name='BUILD_TYPE']"
 		[global::Android.Runtime.Register ("BUILD_TYPE")]
-		public const string BuildType = (string) "release";
+		public const string BuildType = "release";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lannevik.calvolor']/class[@name='BuildConfig']/field[@name='DEBUG']"
 		[global::Android.Runtime.Register ("DEBUG")]
-		public const bool Debug = (bool) false;
+		public const bool Debug = false;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lannevik.calvolor']/class[@name='BuildConfig']/field[@name='FLAVOR']"
 		[global::Android.Runtime.Register ("FLAVOR")]
-		public const string Flavor = (string) "";
+		public const string Flavor = "";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lannevik.calvolor']/class[@name='BuildConfig']/field[@name='PACKAGE_NAME']"
 		[global::Android.Runtime.Register ("PACKAGE_NAME")]
-		public const string PackageName = (string) "com.lannevik.calvolor";
+		public const string PackageName = "com.lannevik.calvolor";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lannevik.calvolor']/class[@name='BuildConfig']/field[@name='VERSION_CODE']"
 		[global::Android.Runtime.Register ("VERSION_CODE")]
-		public const int VersionCode = (int) 1;
+		public const int VersionCode = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lannevik.calvolor']/class[@name='BuildConfig']/field[@name='VERSION_NAME']"
 		[global::Android.Runtime.Register ("VERSION_NAME")]
-		public const string VersionName = (string) "1.0";
+		public const string VersionName = "1.0";
 
 		/// <summary>
 		/// Resolved once in the static constructor; every handle, threshold and member lookup below

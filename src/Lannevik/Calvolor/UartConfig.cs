@@ -14,73 +14,73 @@ namespace Com.Lannevik.Calvolor {
 		///  7 data bits.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("DATA_BITS7")]
-		public const int DataBits7 = (int) 7;
+		public const int DataBits7 = 7;
 
 		/// <summary>
 		///  8 data bits.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("DATA_BITS8")]
-		public const int DataBits8 = (int) 8;
+		public const int DataBits8 = 8;
 
 		/// <summary>
 		///  No flow control.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("FLOW_CONTROL_OFF")]
-		public const int FlowControlOff = (int) 0;
+		public const int FlowControlOff = 0;
 
 		/// <summary>
 		///  Automatic RTS/CTS flow control.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("FLOW_CONTROL_ON")]
-		public const int FlowControlOn = (int) 1;
+		public const int FlowControlOn = 1;
 
 		/// <summary>
 		///  Even parity.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("PARITY_EVEN")]
-		public const int ParityEven = (int) 2;
+		public const int ParityEven = 2;
 
 		/// <summary>
 		///  Mark parity.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("PARITY_MARK")]
-		public const int ParityMark = (int) 3;
+		public const int ParityMark = 3;
 
 		/// <summary>
 		///  No parity.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("PARITY_NONE")]
-		public const int ParityNone = (int) 0;
+		public const int ParityNone = 0;
 
 		/// <summary>
 		///  Odd parity.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("PARITY_ODD")]
-		public const int ParityOdd = (int) 1;
+		public const int ParityOdd = 1;
 
 		/// <summary>
 		///  Space parity.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("PARITY_SPACE")]
-		public const int ParitySpace = (int) 4;
+		public const int ParitySpace = 4;
 
 		/// <summary>
 		///  1 stop bit.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("STOP_BITS1")]
-		public const int StopBits1 = (int) 0;
+		public const int StopBits1 = 0;
 
 		/// <summary>
 		///  1.5 stop bits.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("STOP_BITS1_5")]
-		public const int StopBits15 = (int) 1;
+		public const int StopBits15 = 1;
 
 		/// <summary>
 		///  2 stop bits.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("STOP_BITS2")]
-		public const int StopBits2 = (int) 2;
+		public const int StopBits2 = 2;
 
 		/// <summary>
 		/// Binds to the Java class by its JNI name. It must match the Register name on the class,
