@@ -69,7 +69,7 @@ namespace Com.Calvolor.J2xx {
 			// The type passed here is the runtime type, not FT_EEPROM_X_Series, so a managed
 			// subclass gets its own Java peer class and its overrides are used. Passing
 			// typeof(FT_EEPROM_X_Series) instead would build a plain base peer.
-			var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// The local reference from StartCreateInstance is handed over with TransferLocalRef.
 			// The runtime makes its own lasting reference and frees the local one, so this method
 			// never frees it itself.
@@ -636,7 +636,7 @@ namespace Com.Calvolor.J2xx {
 			
 				// The runtime type is passed so the correct peer class is chosen, as in the outer
 				// constructor.
-				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// Ownership of the local reference moves to this wrapper here.
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				// FinishCreateInstance runs the Java constructor only after the handle is set.
@@ -690,7 +690,7 @@ namespace Com.Calvolor.J2xx {
 			
 				// The runtime type is passed so the correct peer class is chosen, as in the outer
 				// constructor.
-				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// Ownership of the local reference moves to this wrapper here.
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				// FinishCreateInstance runs the Java constructor only after the handle is set.

@@ -59,7 +59,7 @@ namespace Com.Lannevik.Calvolor {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null context is passed to Java as a null reference rather than failing here.
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				// Creation is split in two so the handle can be attached to this managed object
 				// before the Java constructor runs, letting calls from that constructor back into
 				// overridden members find this instance.
@@ -650,7 +650,7 @@ namespace Com.Lannevik.Calvolor {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null config is passed to Java as a null reference; the outcome then depends on
 				// the Java method.
-				__args [0] = new JniArgumentValue (((object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
