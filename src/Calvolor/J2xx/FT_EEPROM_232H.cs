@@ -20,8 +20,7 @@ namespace Com.Calvolor.J2xx
         /// </summary>
         internal static new   nint class_ref {
             get {
-                global::Java.Interop.JniObjectReference __ret = _members.JniPeerType.PeerReference;
-                return (__ret.Handle);
+                return _members.JniPeerType.PeerReference.Handle;
             }
         }
         
@@ -46,8 +45,7 @@ namespace Com.Calvolor.J2xx
         /// </summary>
         protected override   nint ThresholdClass {
             get {
-                global::Java.Interop.JniObjectReference __ret = _members.JniPeerType.PeerReference;
-                return (__ret.Handle);
+                return _members.JniPeerType.PeerReference.Handle;
             }
         }
         
@@ -78,10 +76,9 @@ namespace Com.Calvolor.J2xx
             if (Handle != global::System.IntPtr.Zero)
                 return;
             
-            global::Java.Interop.JniObjectReference __ret;
             // GetType() is passed rather than this class, so a managed subclass gets its own Java
             // counterpart created instead of a plain FT_EEPROM_232H.
-            __ret = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+            global::Java.Interop.JniObjectReference __ret = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
             // The handle has to be bound before the Java constructor runs, so that any callback
             // during construction can find this managed peer. TransferLocalRef hands ownership of
             // the JNI local reference to this wrapper.
@@ -160,8 +157,7 @@ namespace Com.Calvolor.J2xx
             /// </summary>
             internal static new   nint class_ref {
                 get {
-                    global::Java.Interop.JniObjectReference __ret = _members.JniPeerType.PeerReference;
-                    return (__ret.Handle);
+                    return _members.JniPeerType.PeerReference.Handle;
                 }
             }
             
@@ -180,8 +176,7 @@ namespace Com.Calvolor.J2xx
             /// </summary>
             protected override   nint ThresholdClass {
                 get {
-                    global::Java.Interop.JniObjectReference __ret = _members.JniPeerType.PeerReference;
-                    return (__ret.Handle);
+                    return _members.JniPeerType.PeerReference.Handle;
                 }
             }
             
@@ -207,8 +202,7 @@ namespace Com.Calvolor.J2xx
                 if (Handle != global::System.IntPtr.Zero)
                     return;
                 
-                global::Java.Interop.JniObjectReference __ret;
-                __ret = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+                global::Java.Interop.JniObjectReference __ret = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
                 // Ownership of the new local reference moves to this wrapper, which frees it when
                 // the peer is disposed.
                 SetHandle (__ret.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
@@ -422,8 +416,7 @@ namespace Com.Calvolor.J2xx
             /// </summary>
             internal static new   nint class_ref {
                 get {
-                    global::Java.Interop.JniObjectReference __ret = _members.JniPeerType.PeerReference;
-                    return (__ret.Handle);
+                    return _members.JniPeerType.PeerReference.Handle;
                 }
             }
             
@@ -439,8 +432,7 @@ namespace Com.Calvolor.J2xx
             
             protected override   nint ThresholdClass {
                 get {
-                    global::Java.Interop.JniObjectReference __ret = _members.JniPeerType.PeerReference;
-                    return (__ret.Handle);
+                    return _members.JniPeerType.PeerReference.Handle;
                 }
             }
             
@@ -466,8 +458,7 @@ namespace Com.Calvolor.J2xx
                 if (Handle != global::System.IntPtr.Zero)
                     return;
                 
-                global::Java.Interop.JniObjectReference __ret;
-                __ret = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+                global::Java.Interop.JniObjectReference __ret = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
                 // Binding the handle before the constructor call lets construction-time callbacks
                 // reach this peer.
                 SetHandle (__ret.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);

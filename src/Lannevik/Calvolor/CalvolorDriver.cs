@@ -452,11 +452,10 @@ namespace Com.Lannevik.Calvolor {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 				// The Java call may fill the array, so its contents are copied back into the
 				// managed buffer before the local ref is freed; reversing these two steps would
 				// copy from a deleted reference.
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			} finally {
 				// With a null buffer there is no Java array to copy from or release, so both steps
 				// are skipped and only the keep-alive runs.
@@ -497,8 +496,7 @@ namespace Com.Lannevik.Calvolor {
 				// The second argument goes to Java unchanged; the buffer must be large enough for
 				// whatever the Java method does with it.
 				__args [1] = new JniArgumentValue (p1);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -651,8 +649,7 @@ namespace Com.Lannevik.Calvolor {
 				// A null config is passed to Java as a null reference; the outcome then depends on
 				// the Java method.
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				// Keeps the config object from being collected while Java still holds its raw
 				// handle.
@@ -686,8 +683,7 @@ namespace Com.Lannevik.Calvolor {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			} finally {
 				// Write copies back too, so any change the Java side makes to the array shows up
 				// in the caller's buffer after the call.
@@ -726,8 +722,7 @@ namespace Com.Lannevik.Calvolor {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
