@@ -180,9 +180,9 @@ namespace Com.Lannevik.Calvolor {
 		/// </summary>
 		protected UartConfig (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		/// <java-name>
+		/// <summary>
 		///  Create a default configuration.
-		/// </java-name>
+		/// </summary>
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
 		public unsafe UartConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -202,9 +202,9 @@ namespace Com.Lannevik.Calvolor {
 			}
 		}
 
-		/// <java-name>
+		/// <summary>
 		///  Create a custom configuration.
-		/// </java-name>
+		/// </summary>
 		[global::Android.Runtime.Register (".ctor", "(IIIIZZ)V", "")]
 		public unsafe UartConfig (int p0, int p1, int p2, int p3, bool p4, bool p5) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
