@@ -48,7 +48,7 @@ namespace Com.Lannevik.Calvolor {
 		}
 
 		[Register (".ctor", "(Landroid/content/Context;)V", "")]
-		public unsafe CalvolorDriver (global::Android.Content.Context p0)
+		public unsafe CalvolorDriver (global::Android.Content.Context context)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass or the handle constructor may already have bound a Java peer; creating a
@@ -59,7 +59,7 @@ namespace Com.Lannevik.Calvolor {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null context is passed to Java as a null reference rather than failing here.
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 				// Creation is split in two so the handle can be attached to this managed object
 				// before the Java constructor runs, letting calls from that constructor back into
 				// overridden members find this instance.
@@ -71,7 +71,7 @@ namespace Com.Lannevik.Calvolor {
 			} finally {
 				// Keeps the context alive until the Java constructor has finished using its
 				// handle.
-				GC.KeepAlive (p0);
+				GC.KeepAlive (context);
 			}
 		}
 
@@ -328,22 +328,22 @@ namespace Com.Lannevik.Calvolor {
 			return cb_SetTimeouts_II;
 		}
 
-		static void n_SetTimeouts_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
+		static void n_SetTimeouts_II (IntPtr jnienv, IntPtr native__this, int readTimeout, int writeTimeout)
 		{
 			var __this = global::Java.Lang.Object.GetObject<CalvolorDriver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.SetTimeouts (p0, p1);
+			__this.SetTimeouts (readTimeout, writeTimeout);
 		}
 		/// <summary>
 		/// The two timeouts are passed straight through in this order; their units and meaning are
 		/// set by the Java method.
 		/// </summary>
 		[Register ("SetTimeouts", "(II)V", "GetSetTimeouts_IIHandler")]
-		public virtual unsafe void SetTimeouts (int p0, int p1)
+		public virtual unsafe void SetTimeouts (int readTimeout, int writeTimeout)
 		{
 			const string __id = "SetTimeouts.(II)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue (p0);
-			__args [1] = new JniArgumentValue (p1);
+			__args [0] = new JniArgumentValue (readTimeout);
+			__args [1] = new JniArgumentValue (writeTimeout);
 			// Invoked virtually so an override in a managed subclass is reached as well as the
 			// Java implementation.
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
@@ -427,31 +427,31 @@ namespace Com.Lannevik.Calvolor {
 			return cb_read_array_B;
 		}
 
-		static int n_Read_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static int n_Read_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_buffer)
 		{
 			var __this = global::Java.Lang.Object.GetObject<CalvolorDriver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The Java array is not owned here, so the managed copy is made without taking over or
 			// freeing the reference.
-			var p0 = (byte[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
-			var __ret = __this.Read (p0);
+			var buffer = (byte[]) JNIEnv.GetArray (native_buffer, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			var __ret = __this.Read (buffer);
 			// When Java calls the managed override, the managed copy may have been filled, so it
 			// is written back into the caller's Java array before returning.
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			if (buffer != null)
+				JNIEnv.CopyArray (buffer, native_buffer);
 			return __ret;
 		}
 
 		[Register ("read", "([B)I", "GetRead_arrayBHandler")]
-		public virtual unsafe int Read (byte[] p0)
+		public virtual unsafe int Read (byte[] buffer)
 		{
 			const string __id = "read.([B)I";
 			// A fresh Java array is made from the managed buffer on every call, so the Java side
 			// never sees the managed array itself, only a copy that is synced back in the finally
 			// block.
-			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			IntPtr native_buffer = JNIEnv.NewArray (buffer);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_p0);
+				__args [0] = new JniArgumentValue (native_buffer);
 				// The Java call may fill the array, so its contents are copied back into the
 				// managed buffer before the local ref is freed; reversing these two steps would
 				// copy from a deleted reference.
@@ -459,11 +459,11 @@ namespace Com.Lannevik.Calvolor {
 			} finally {
 				// With a null buffer there is no Java array to copy from or release, so both steps
 				// are skipped and only the keep-alive runs.
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
+				if (buffer != null) {
+					JNIEnv.CopyArray (native_buffer, buffer);
+					JNIEnv.DeleteLocalRef (native_buffer);
 				}
-				GC.KeepAlive (p0);
+				GC.KeepAlive (buffer);
 			}
 		}
 
@@ -475,34 +475,34 @@ namespace Com.Lannevik.Calvolor {
 			return cb_read_array_BI;
 		}
 
-		static int n_Read_arrayBI (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+		static int n_Read_arrayBI (IntPtr jnienv, IntPtr native__this, IntPtr native_buffer, int length)
 		{
 			var __this = global::Java.Lang.Object.GetObject<CalvolorDriver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			var p0 = (byte[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
-			var __ret = __this.Read (p0, p1);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			var buffer = (byte[]) JNIEnv.GetArray (native_buffer, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			var __ret = __this.Read (buffer, length);
+			if (buffer != null)
+				JNIEnv.CopyArray (buffer, native_buffer);
 			return __ret;
 		}
 
 		[Register ("read", "([BI)I", "GetRead_arrayBIHandler")]
-		public virtual unsafe int Read (byte[] p0, int p1)
+		public virtual unsafe int Read (byte[] buffer, int length)
 		{
 			const string __id = "read.([BI)I";
-			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			IntPtr native_buffer = JNIEnv.NewArray (buffer);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (native_p0);
+				__args [0] = new JniArgumentValue (native_buffer);
 				// The second argument goes to Java unchanged; the buffer must be large enough for
 				// whatever the Java method does with it.
-				__args [1] = new JniArgumentValue (p1);
+				__args [1] = new JniArgumentValue (length);
 				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
+				if (buffer != null) {
+					JNIEnv.CopyArray (native_buffer, buffer);
+					JNIEnv.DeleteLocalRef (native_buffer);
 				}
-				GC.KeepAlive (p0);
+				GC.KeepAlive (buffer);
 			}
 		}
 
@@ -514,21 +514,21 @@ namespace Com.Lannevik.Calvolor {
 			return cb_setBaudrate_I;
 		}
 
-		static bool n_SetBaudrate_I (IntPtr jnienv, IntPtr native__this, int p0)
+		static bool n_SetBaudrate_I (IntPtr jnienv, IntPtr native__this, int baudrate)
 		{
 			var __this = global::Java.Lang.Object.GetObject<CalvolorDriver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.SetBaudrate (p0);
+			return __this.SetBaudrate (baudrate);
 		}
 		/// <summary>
 		/// Like the other setters, the boolean result comes from Java and reports whether the
 		/// change was accepted.
 		/// </summary>
 		[Register ("setBaudrate", "(I)Z", "GetSetBaudrate_IHandler")]
-		public virtual unsafe bool SetBaudrate (int p0)
+		public virtual unsafe bool SetBaudrate (int baudrate)
 		{
 			const string __id = "setBaudrate.(I)Z";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (p0);
+			__args [0] = new JniArgumentValue (baudrate);
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 		}
 
@@ -540,17 +540,17 @@ namespace Com.Lannevik.Calvolor {
 			return cb_setDataBits_I;
 		}
 
-		static bool n_SetDataBits_I (IntPtr jnienv, IntPtr native__this, int p0)
+		static bool n_SetDataBits_I (IntPtr jnienv, IntPtr native__this, int dataBits)
 		{
 			var __this = global::Java.Lang.Object.GetObject<CalvolorDriver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.SetDataBits (p0);
+			return __this.SetDataBits (dataBits);
 		}
 		[Register ("setDataBits", "(I)Z", "GetSetDataBits_IHandler")]
-		public virtual unsafe bool SetDataBits (int p0)
+		public virtual unsafe bool SetDataBits (int dataBits)
 		{
 			const string __id = "setDataBits.(I)Z";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (p0);
+			__args [0] = new JniArgumentValue (dataBits);
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 		}
 
@@ -562,21 +562,21 @@ namespace Com.Lannevik.Calvolor {
 			return cb_setDtrRts_ZZ;
 		}
 
-		static bool n_SetDtrRts_ZZ (IntPtr jnienv, IntPtr native__this, bool p0, bool p1)
+		static bool n_SetDtrRts_ZZ (IntPtr jnienv, IntPtr native__this, bool dtr, bool rts)
 		{
 			var __this = global::Java.Lang.Object.GetObject<CalvolorDriver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.SetDtrRts (p0, p1);
+			return __this.SetDtrRts (dtr, rts);
 		}
 		/// <summary>
 		/// The first flag is DTR and the second RTS, matching the Java signature order.
 		/// </summary>
 		[Register ("setDtrRts", "(ZZ)Z", "GetSetDtrRts_ZZHandler")]
-		public virtual unsafe bool SetDtrRts (bool p0, bool p1)
+		public virtual unsafe bool SetDtrRts (bool dtr, bool rts)
 		{
 			const string __id = "setDtrRts.(ZZ)Z";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue (p0);
-			__args [1] = new JniArgumentValue (p1);
+			__args [0] = new JniArgumentValue (dtr);
+			__args [1] = new JniArgumentValue (rts);
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 		}
 
@@ -588,17 +588,17 @@ namespace Com.Lannevik.Calvolor {
 			return cb_setParity_I;
 		}
 
-		static bool n_SetParity_I (IntPtr jnienv, IntPtr native__this, int p0)
+		static bool n_SetParity_I (IntPtr jnienv, IntPtr native__this, int parity)
 		{
 			var __this = global::Java.Lang.Object.GetObject<CalvolorDriver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.SetParity (p0);
+			return __this.SetParity (parity);
 		}
 		[Register ("setParity", "(I)Z", "GetSetParity_IHandler")]
-		public virtual unsafe bool SetParity (int p0)
+		public virtual unsafe bool SetParity (int parity)
 		{
 			const string __id = "setParity.(I)Z";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (p0);
+			__args [0] = new JniArgumentValue (parity);
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 		}
 
@@ -610,17 +610,17 @@ namespace Com.Lannevik.Calvolor {
 			return cb_setStopBits_I;
 		}
 
-		static bool n_SetStopBits_I (IntPtr jnienv, IntPtr native__this, int p0)
+		static bool n_SetStopBits_I (IntPtr jnienv, IntPtr native__this, int stopBits)
 		{
 			var __this = global::Java.Lang.Object.GetObject<CalvolorDriver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.SetStopBits (p0);
+			return __this.SetStopBits (stopBits);
 		}
 		[Register ("setStopBits", "(I)Z", "GetSetStopBits_IHandler")]
-		public virtual unsafe bool SetStopBits (int p0)
+		public virtual unsafe bool SetStopBits (int stopBits)
 		{
 			const string __id = "setStopBits.(I)Z";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (p0);
+			__args [0] = new JniArgumentValue (stopBits);
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 		}
 
@@ -632,28 +632,28 @@ namespace Com.Lannevik.Calvolor {
 			return cb_setUartConfig_Lcom_lannevik_calvolor_UartConfig_;
 		}
 
-		static bool n_SetUartConfig_Lcom_lannevik_calvolor_UartConfig_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static bool n_SetUartConfig_Lcom_lannevik_calvolor_UartConfig_ (IntPtr jnienv, IntPtr native__this, IntPtr native_config)
 		{
 			var __this = global::Java.Lang.Object.GetObject<CalvolorDriver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The incoming reference belongs to the Java caller, so it is wrapped without taking
 			// ownership.
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.Lannevik.Calvolor.UartConfig> (native_p0, JniHandleOwnership.DoNotTransfer);
-			return __this.SetUartConfig (p0);
+			var config = global::Java.Lang.Object.GetObject<global::Com.Lannevik.Calvolor.UartConfig> (native_config, JniHandleOwnership.DoNotTransfer);
+			return __this.SetUartConfig (config);
 		}
 		[Register ("setUartConfig", "(Lcom/lannevik/calvolor/UartConfig;)Z", "GetSetUartConfig_Lcom_lannevik_calvolor_UartConfig_Handler")]
-		public virtual unsafe bool SetUartConfig (global::Com.Lannevik.Calvolor.UartConfig p0)
+		public virtual unsafe bool SetUartConfig (global::Com.Lannevik.Calvolor.UartConfig config)
 		{
 			const string __id = "setUartConfig.(Lcom/lannevik/calvolor/UartConfig;)Z";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null config is passed to Java as a null reference; the outcome then depends on
 				// the Java method.
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				__args [0] = new JniArgumentValue (config == null ? IntPtr.Zero : config.Handle);
 				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				// Keeps the config object from being collected while Java still holds its raw
 				// handle.
-				GC.KeepAlive (p0);
+				GC.KeepAlive (config);
 			}
 		}
 
@@ -665,33 +665,33 @@ namespace Com.Lannevik.Calvolor {
 			return cb_write_array_B;
 		}
 
-		static int n_Write_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static int n_Write_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_buffer)
 		{
 			var __this = global::Java.Lang.Object.GetObject<CalvolorDriver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			var p0 = (byte[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
-			var __ret = __this.Write (p0);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			var buffer = (byte[]) JNIEnv.GetArray (native_buffer, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			var __ret = __this.Write (buffer);
+			if (buffer != null)
+				JNIEnv.CopyArray (buffer, native_buffer);
 			return __ret;
 		}
 
 		[Register ("write", "([B)I", "GetWrite_arrayBHandler")]
-		public virtual unsafe int Write (byte[] p0)
+		public virtual unsafe int Write (byte[] buffer)
 		{
 			const string __id = "write.([B)I";
-			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			IntPtr native_buffer = JNIEnv.NewArray (buffer);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_p0);
+				__args [0] = new JniArgumentValue (native_buffer);
 				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			} finally {
 				// Write copies back too, so any change the Java side makes to the array shows up
 				// in the caller's buffer after the call.
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
+				if (buffer != null) {
+					JNIEnv.CopyArray (native_buffer, buffer);
+					JNIEnv.DeleteLocalRef (native_buffer);
 				}
-				GC.KeepAlive (p0);
+				GC.KeepAlive (buffer);
 			}
 		}
 
@@ -703,32 +703,32 @@ namespace Com.Lannevik.Calvolor {
 			return cb_write_array_BI;
 		}
 
-		static int n_Write_arrayBI (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+		static int n_Write_arrayBI (IntPtr jnienv, IntPtr native__this, IntPtr native_buffer, int length)
 		{
 			var __this = global::Java.Lang.Object.GetObject<CalvolorDriver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			var p0 = (byte[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
-			var __ret = __this.Write (p0, p1);
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
+			var buffer = (byte[]) JNIEnv.GetArray (native_buffer, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			var __ret = __this.Write (buffer, length);
+			if (buffer != null)
+				JNIEnv.CopyArray (buffer, native_buffer);
 			return __ret;
 		}
 
 		[Register ("write", "([BI)I", "GetWrite_arrayBIHandler")]
-		public virtual unsafe int Write (byte[] p0, int p1)
+		public virtual unsafe int Write (byte[] buffer, int length)
 		{
 			const string __id = "write.([BI)I";
-			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			IntPtr native_buffer = JNIEnv.NewArray (buffer);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (native_p0);
-				__args [1] = new JniArgumentValue (p1);
+				__args [0] = new JniArgumentValue (native_buffer);
+				__args [1] = new JniArgumentValue (length);
 				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			} finally {
-				if (p0 != null) {
-					JNIEnv.CopyArray (native_p0, p0);
-					JNIEnv.DeleteLocalRef (native_p0);
+				if (buffer != null) {
+					JNIEnv.CopyArray (native_buffer, buffer);
+					JNIEnv.DeleteLocalRef (native_buffer);
 				}
-				GC.KeepAlive (p0);
+				GC.KeepAlive (buffer);
 			}
 		}
 

@@ -206,7 +206,7 @@ namespace Com.Lannevik.Calvolor {
 		///  Create a custom configuration.
 		/// </summary>
 		[global::Android.Runtime.Register (".ctor", "(IIIIZZ)V", "")]
-		public unsafe UartConfig (int p0, int p1, int p2, int p3, bool p4, bool p5) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe UartConfig (int baudrate, int dataBits, int stopBits, int parity, bool dtrOn, bool rtsOn) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -215,12 +215,12 @@ namespace Com.Lannevik.Calvolor {
 				// Slot order must follow the "(IIIIZZ)V" signature: four ints, then two booleans,
 				// in parameter order.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [6];
-				__args [0] = new JniArgumentValue (p0);
-				__args [1] = new JniArgumentValue (p1);
-				__args [2] = new JniArgumentValue (p2);
-				__args [3] = new JniArgumentValue (p3);
-				__args [4] = new JniArgumentValue (p4);
-				__args [5] = new JniArgumentValue (p5);
+				__args [0] = new JniArgumentValue (baudrate);
+				__args [1] = new JniArgumentValue (dataBits);
+				__args [2] = new JniArgumentValue (stopBits);
+				__args [3] = new JniArgumentValue (parity);
+				__args [4] = new JniArgumentValue (dtrOn);
+				__args [5] = new JniArgumentValue (rtsOn);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(IIIIZZ)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(IIIIZZ)V", this, __args);
