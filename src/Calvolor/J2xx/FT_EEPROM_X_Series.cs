@@ -88,8 +88,7 @@ namespace Com.Calvolor.J2xx {
 				// A Java byte is signed. Stored values from 128 to 255 therefore come back
 				// negative here. For example, 0x80 is read as -128. Mask the value with 0xFF when
 				// an unsigned number is needed.
-				var __v = _members.InstanceFields.GetSByteValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetSByteValue (__id, this);
 			}
 			set {
 				const string __id = "AC_DriveCurrent.B";
@@ -104,8 +103,7 @@ namespace Com.Calvolor.J2xx {
 		public bool ACSchmittInput {
 			get {
 				const string __id = "AC_SchmittInput.Z";
-				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetBooleanValue (__id, this);
 			}
 			set {
 				const string __id = "AC_SchmittInput.Z";
@@ -118,8 +116,7 @@ namespace Com.Calvolor.J2xx {
 		public bool ACSlowSlew {
 			get {
 				const string __id = "AC_SlowSlew.Z";
-				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetBooleanValue (__id, this);
 			}
 			set {
 				const string __id = "AC_SlowSlew.Z";
@@ -132,8 +129,7 @@ namespace Com.Calvolor.J2xx {
 		public sbyte ADDriveCurrent {
 			get {
 				const string __id = "AD_DriveCurrent.B";
-				var __v = _members.InstanceFields.GetSByteValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetSByteValue (__id, this);
 			}
 			set {
 				const string __id = "AD_DriveCurrent.B";
@@ -146,8 +142,7 @@ namespace Com.Calvolor.J2xx {
 		public bool ADSchmittInput {
 			get {
 				const string __id = "AD_SchmittInput.Z";
-				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetBooleanValue (__id, this);
 			}
 			set {
 				const string __id = "AD_SchmittInput.Z";
@@ -160,8 +155,7 @@ namespace Com.Calvolor.J2xx {
 		public bool ADSlowSlew {
 			get {
 				const string __id = "AD_SlowSlew.Z";
-				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetBooleanValue (__id, this);
 			}
 			set {
 				const string __id = "AD_SlowSlew.Z";
@@ -176,8 +170,7 @@ namespace Com.Calvolor.J2xx {
 			// 0xFFFF is read as -1.
 			get {
 				const string __id = "A_DeviceTypeValue.S";
-				var __v = _members.InstanceFields.GetInt16Value (__id, this);
-				return __v;
+				return _members.InstanceFields.GetInt16Value (__id, this);
 			}
 			set {
 				const string __id = "A_DeviceTypeValue.S";
@@ -190,8 +183,7 @@ namespace Com.Calvolor.J2xx {
 		public bool ALoadD2XX {
 			get {
 				const string __id = "A_LoadD2XX.Z";
-				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetBooleanValue (__id, this);
 			}
 			set {
 				const string __id = "A_LoadD2XX.Z";
@@ -204,8 +196,7 @@ namespace Com.Calvolor.J2xx {
 		public bool ALoadVCP {
 			get {
 				const string __id = "A_LoadVCP.Z";
-				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetBooleanValue (__id, this);
 			}
 			set {
 				const string __id = "A_LoadVCP.Z";
@@ -218,8 +209,7 @@ namespace Com.Calvolor.J2xx {
 		public bool BCDDisableSleep {
 			get {
 				const string __id = "BCDDisableSleep.Z";
-				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetBooleanValue (__id, this);
 			}
 			set {
 				const string __id = "BCDDisableSleep.Z";
@@ -232,8 +222,7 @@ namespace Com.Calvolor.J2xx {
 		public bool BCDEnable {
 			get {
 				const string __id = "BCDEnable.Z";
-				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetBooleanValue (__id, this);
 			}
 			set {
 				const string __id = "BCDEnable.Z";
@@ -246,8 +235,7 @@ namespace Com.Calvolor.J2xx {
 		public bool BCDForceCBusPWREN {
 			get {
 				const string __id = "BCDForceCBusPWREN.Z";
-				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetBooleanValue (__id, this);
 			}
 			set {
 				const string __id = "BCDForceCBusPWREN.Z";
@@ -262,8 +250,7 @@ namespace Com.Calvolor.J2xx {
 			// class limits which codes are valid.
 			get {
 				const string __id = "CBus0.B";
-				var __v = _members.InstanceFields.GetSByteValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetSByteValue (__id, this);
 			}
 			set {
 				const string __id = "CBus0.B";
@@ -276,8 +263,7 @@ namespace Com.Calvolor.J2xx {
 		public sbyte CBus1 {
 			get {
 				const string __id = "CBus1.B";
-				var __v = _members.InstanceFields.GetSByteValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetSByteValue (__id, this);
 			}
 			set {
 				const string __id = "CBus1.B";
@@ -290,8 +276,7 @@ namespace Com.Calvolor.J2xx {
 		public sbyte CBus2 {
 			get {
 				const string __id = "CBus2.B";
-				var __v = _members.InstanceFields.GetSByteValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetSByteValue (__id, this);
 			}
 			set {
 				const string __id = "CBus2.B";
@@ -304,8 +289,7 @@ namespace Com.Calvolor.J2xx {
 		public sbyte CBus3 {
 			get {
 				const string __id = "CBus3.B";
-				var __v = _members.InstanceFields.GetSByteValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetSByteValue (__id, this);
 			}
 			set {
 				const string __id = "CBus3.B";
@@ -318,8 +302,7 @@ namespace Com.Calvolor.J2xx {
 		public sbyte CBus4 {
 			get {
 				const string __id = "CBus4.B";
-				var __v = _members.InstanceFields.GetSByteValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetSByteValue (__id, this);
 			}
 			set {
 				const string __id = "CBus4.B";
@@ -332,8 +315,7 @@ namespace Com.Calvolor.J2xx {
 		public sbyte CBus5 {
 			get {
 				const string __id = "CBus5.B";
-				var __v = _members.InstanceFields.GetSByteValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetSByteValue (__id, this);
 			}
 			set {
 				const string __id = "CBus5.B";
@@ -346,8 +328,7 @@ namespace Com.Calvolor.J2xx {
 		public sbyte CBus6 {
 			get {
 				const string __id = "CBus6.B";
-				var __v = _members.InstanceFields.GetSByteValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetSByteValue (__id, this);
 			}
 			set {
 				const string __id = "CBus6.B";
@@ -360,8 +341,7 @@ namespace Com.Calvolor.J2xx {
 		public bool FT1248ClockPolarity {
 			get {
 				const string __id = "FT1248ClockPolarity.Z";
-				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetBooleanValue (__id, this);
 			}
 			set {
 				const string __id = "FT1248ClockPolarity.Z";
@@ -374,8 +354,7 @@ namespace Com.Calvolor.J2xx {
 		public bool FT1248FlowControl {
 			get {
 				const string __id = "FT1248FlowControl.Z";
-				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetBooleanValue (__id, this);
 			}
 			set {
 				const string __id = "FT1248FlowControl.Z";
@@ -390,8 +369,7 @@ namespace Com.Calvolor.J2xx {
 			// Java name given in the id.
 			get {
 				const string __id = "FT1248LSB.Z";
-				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetBooleanValue (__id, this);
 			}
 			set {
 				const string __id = "FT1248LSB.Z";
@@ -406,8 +384,7 @@ namespace Com.Calvolor.J2xx {
 			// of the stored setting has to be enforced by the caller or by the Java side.
 			get {
 				const string __id = "I2CDeviceID.I";
-				var __v = _members.InstanceFields.GetInt32Value (__id, this);
-				return __v;
+				return _members.InstanceFields.GetInt32Value (__id, this);
 			}
 			set {
 				const string __id = "I2CDeviceID.I";
@@ -420,8 +397,7 @@ namespace Com.Calvolor.J2xx {
 		public bool I2CDisableSchmitt {
 			get {
 				const string __id = "I2CDisableSchmitt.Z";
-				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetBooleanValue (__id, this);
 			}
 			set {
 				const string __id = "I2CDisableSchmitt.Z";
@@ -435,8 +411,7 @@ namespace Com.Calvolor.J2xx {
 			// This is a 32-bit Java int and nothing here checks its range.
 			get {
 				const string __id = "I2CSlaveAddress.I";
-				var __v = _members.InstanceFields.GetInt32Value (__id, this);
-				return __v;
+				return _members.InstanceFields.GetInt32Value (__id, this);
 			}
 			set {
 				const string __id = "I2CSlaveAddress.I";
@@ -449,8 +424,7 @@ namespace Com.Calvolor.J2xx {
 		public bool InvertCTS {
 			get {
 				const string __id = "InvertCTS.Z";
-				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetBooleanValue (__id, this);
 			}
 			set {
 				const string __id = "InvertCTS.Z";
@@ -463,8 +437,7 @@ namespace Com.Calvolor.J2xx {
 		public bool InvertDCD {
 			get {
 				const string __id = "InvertDCD.Z";
-				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetBooleanValue (__id, this);
 			}
 			set {
 				const string __id = "InvertDCD.Z";
@@ -477,8 +450,7 @@ namespace Com.Calvolor.J2xx {
 		public bool InvertDSR {
 			get {
 				const string __id = "InvertDSR.Z";
-				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetBooleanValue (__id, this);
 			}
 			set {
 				const string __id = "InvertDSR.Z";
@@ -491,8 +463,7 @@ namespace Com.Calvolor.J2xx {
 		public bool InvertDTR {
 			get {
 				const string __id = "InvertDTR.Z";
-				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetBooleanValue (__id, this);
 			}
 			set {
 				const string __id = "InvertDTR.Z";
@@ -505,8 +476,7 @@ namespace Com.Calvolor.J2xx {
 		public bool InvertRI {
 			get {
 				const string __id = "InvertRI.Z";
-				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetBooleanValue (__id, this);
 			}
 			set {
 				const string __id = "InvertRI.Z";
@@ -519,8 +489,7 @@ namespace Com.Calvolor.J2xx {
 		public bool InvertRTS {
 			get {
 				const string __id = "InvertRTS.Z";
-				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetBooleanValue (__id, this);
 			}
 			set {
 				const string __id = "InvertRTS.Z";
@@ -533,8 +502,7 @@ namespace Com.Calvolor.J2xx {
 		public bool InvertRXD {
 			get {
 				const string __id = "InvertRXD.Z";
-				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetBooleanValue (__id, this);
 			}
 			set {
 				const string __id = "InvertRXD.Z";
@@ -547,8 +515,7 @@ namespace Com.Calvolor.J2xx {
 		public bool InvertTXD {
 			get {
 				const string __id = "InvertTXD.Z";
-				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetBooleanValue (__id, this);
 			}
 			set {
 				const string __id = "InvertTXD.Z";
@@ -561,8 +528,7 @@ namespace Com.Calvolor.J2xx {
 		public bool PowerSaveEnable {
 			get {
 				const string __id = "PowerSaveEnable.Z";
-				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetBooleanValue (__id, this);
 			}
 			set {
 				const string __id = "PowerSaveEnable.Z";
@@ -575,8 +541,7 @@ namespace Com.Calvolor.J2xx {
 		public bool RS485EchoSuppress {
 			get {
 				const string __id = "RS485EchoSuppress.Z";
-				var __v = _members.InstanceFields.GetBooleanValue (__id, this);
-				return __v;
+				return _members.InstanceFields.GetBooleanValue (__id, this);
 			}
 			set {
 				const string __id = "RS485EchoSuppress.Z";
